@@ -1,4 +1,4 @@
-namespace BranchingWorkflow.WebSvcProject {
+namespace BranchingWorkflow.WebSvcProject1 {
     using System;
     
     
