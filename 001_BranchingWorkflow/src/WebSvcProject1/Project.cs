@@ -88,7 +88,7 @@ namespace BranchingWorkflow.WebSvcProject1 {
 
         /// <remarks/>
         public Project() {
-            this.Url = "http://projectserver.example:36741/ProjectServerWorkflowTest/_vti_bin/PSI/Project.asmx";
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["BranchingWorkflow_WebSvcProject1_Project"] ?? "http://projectserver.example:36741/ProjectServerWorkflowTest/_vti_bin/PSI/Project.asmx";
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

@@ -18,7 +18,7 @@ namespace BranchingWorkflow.WebSvcWssInterop {
         
         /// <remarks/>
         public WssInterop() {
-            this.Url = "http://projectserver.example:36741/ProjectServerWorkflowTest/_vti_bin/PSI/WssInterop.asmx";
+            this.Url = System.Configuration.ConfigurationManager.AppSettings["BranchingWorkflow_WebSvcWssInterop_WssInterop"] ?? "http://projectserver.example:36741/ProjectServerWorkflowTest/_vti_bin/PSI/WssInterop.asmx";
         }
         
         /// <remarks/>
