@@ -21,7 +21,10 @@ namespace BranchingWorkflow {
             }
             ServerProject project = new ServerProject { Name = args[0], OwnerName = args[1] };
             TaskList tasks = new TaskList();
-            WorkflowInstance instance = Run(project, decimal.Parse(args[2], CultureInfo.InvariantCulture), args[3], tasks);
+            WorkflowInstance instance;
+            using (ProjectServer server = new ProjectServer()) {
+                instance = Run(server, project, decimal.Parse(args[2], CultureInfo.InvariantCulture), args[3], tasks);
+            }
             foreach (string record in project.Record) {
                 string line = record;
                 foreach (FieldInfo field in typeof(Workflow).GetFields()) {
@@ -46,27 +49,25 @@ namespace BranchingWorkflow {
         /// the workflow for the project and, once it has created the approval task, hands in the
         /// approver's change of that task: its Status set to approverValue.
         /// </summary>
-        public static WorkflowInstance Run(ServerProject project, decimal proposedCost, string approverValue, TaskList tasks) {
+        public static WorkflowInstance Run(ProjectServer server, ServerProject project, decimal proposedCost, string approverValue, TaskList tasks) {
             WorkflowRuntime runtime = new WorkflowRuntime();
             WorkflowInstance instance = runtime.CreateWorkflow(typeof(Workflow));
             Workflow workflow = (Workflow)instance.GetWorkflowDefinition();
             project.CustomFields[workflow.proposedCostUid] = proposedCost;
-            using (ProjectServer server = new ProjectServer()) {
-                server.Projects.Add(project);
-                server.SecurityGroups[workflow.PortfolioMgrSecGroupGuid] = new string[] { "CORP\\approver" };
-                server.Start(ConfigurationManager.AppSettings["BranchingWorkflow_WebSvcProject1_Project"], ConfigurationManager.AppSettings["BranchingWorkflow_WebSvcWssInterop_WssInterop"]);
-                runtime.AddService(server);
-                runtime.AddService(tasks);
-                instance.Start();
-                instance.EnqueueItem("OnWorkflowActivated", new SPWorkflowActivationProperties { InitiationData = project.Uid.ToString() });
-                foreach (TaskListItem task in tasks.ToArray()) {
-                    SPWorkflowTaskProperties change = new SPWorkflowTaskProperties { Title = task.Properties.Title, AssignedTo = task.Properties.AssignedTo, Description = task.Properties.Description };
-                    foreach (DictionaryEntry property in task.Properties.ExtendedProperties) {
-                        change.ExtendedProperties[property.Key] = property.Value;
-                    }
-                    change.ExtendedProperties["Status"] = approverValue;
-                    instance.EnqueueItem(task.TaskId, change);
+            server.Projects.Add(project);
+            server.SecurityGroups[workflow.PortfolioMgrSecGroupGuid] = new string[] { "CORP\\approver" };
+            server.Start(ConfigurationManager.AppSettings["BranchingWorkflow_WebSvcProject1_Project"], ConfigurationManager.AppSettings["BranchingWorkflow_WebSvcWssInterop_WssInterop"]);
+            runtime.AddService(server);
+            runtime.AddService(tasks);
+            instance.Start();
+            instance.EnqueueItem("OnWorkflowActivated", new SPWorkflowActivationProperties { InitiationData = project.Uid.ToString() });
+            foreach (TaskListItem task in tasks.ToArray()) {
+                SPWorkflowTaskProperties change = new SPWorkflowTaskProperties { Title = task.Properties.Title, AssignedTo = task.Properties.AssignedTo, Description = task.Properties.Description };
+                foreach (DictionaryEntry property in task.Properties.ExtendedProperties) {
+                    change.ExtendedProperties[property.Key] = property.Value;
                 }
+                change.ExtendedProperties["Status"] = approverValue;
+                instance.EnqueueItem(task.TaskId, change);
             }
             return instance;
         }
