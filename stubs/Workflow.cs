@@ -27,7 +27,7 @@ namespace System.Workflow.ComponentModel {
         internal object GetValue(Activity activity) {
             object target = activity.FindActivity(Name);
             foreach (string member in Path.Split('.')) {
-                target = Access(target, member, false, null);
+                target = Get(target, member);
             }
             return target;
         }
@@ -36,23 +36,28 @@ namespace System.Workflow.ComponentModel {
             object target = activity.FindActivity(Name);
             string[] members = Path.Split('.');
             for (int i = 0; i < members.Length - 1; i++) {
-                target = Access(target, members[i], false, null);
+                target = Get(target, members[i]);
             }
-            Access(target, members[members.Length - 1], true, value);
+            string last = members[members.Length - 1];
+            PropertyInfo property = target.GetType().GetProperty(last, Members);
+            if (property != null) {
+                property.SetValue(target, value);
+            } else {
+                Field(target, last).SetValue(target, value);
+            }
         }
 
-        private object Access(object target, string member, bool write, object value) {
+        private static object Get(object target, string member) {
             PropertyInfo property = target.GetType().GetProperty(member, Members);
+            return property != null ? property.GetValue(target) : Field(target, member).GetValue(target);
+        }
+
+        private static FieldInfo Field(object target, string member) {
             FieldInfo field = target.GetType().GetField(member, Members);
-            if (property == null && field == null) {
+            if (field == null) {
                 throw new MissingMemberException(target.GetType().FullName, member);
             }
-            if (write && property != null) {
-                property.SetValue(target, value);
-            } else if (write) {
-                field.SetValue(target, value);
-            }
-            return write ? null : property != null ? property.GetValue(target) : field.GetValue(target);
+            return field;
         }
     }
 
