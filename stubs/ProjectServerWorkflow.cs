@@ -5,7 +5,6 @@ namespace Microsoft.Office.Project.Server.Library {
     public enum UpdateProjectStageStatusFieldValue {
         Clear,
         ApprovedValue,
-        RejectedValue,
     }
 
     public enum ProjectPropertyCompareOperator {

@@ -52,7 +52,7 @@ public class WorkflowTests : IDisposable {
         Assert.Equal(new[] {
             Set(stages.stage1Guid, 1), Status(stages.stage1Guid, "ApprovedValue"),
             Set(stages.stage2Guid, 2), Status(stages.stage2Guid, "ApprovedValue"),
-            Set(stages.stage20Guid, 3), Status(stages.stage20Guid, "RejectedValue"),
+            Set(stages.stage20Guid, 3), Status(stages.stage20Guid, "Clear"),
             "site http://pwa.example:36741/ProjectServerWorkflowTest/O'Brien created on server " + server.CurrentStsServerUid + " (PWS#0, 1033)",
             Set(stages.stage4Guid, 4), Status(stages.stage4Guid, "ApprovedValue"),
         }, project.Record);
@@ -68,7 +68,7 @@ public class WorkflowTests : IDisposable {
         Assert.Equal(new[] {
             Set(stages.stage1Guid, 1), Status(stages.stage1Guid, "ApprovedValue"),
             Set(stages.stage2Guid, 2), Status(stages.stage2Guid, "ApprovedValue"),
-            Set(stages.stage20Guid, 3), Status(stages.stage20Guid, "RejectedValue"),
+            Set(stages.stage20Guid, 3), Status(stages.stage20Guid, "Clear"),
             Set(stages.stage30Guid, 4), Status(stages.stage30Guid, "Clear") + ": The proposal was not selected",
         }, project.Record);
         Assert.Equal(WorkflowStatus.Terminated, instance.Status);

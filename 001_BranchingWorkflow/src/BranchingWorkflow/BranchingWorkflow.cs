@@ -341,7 +341,7 @@ namespace BranchingWorkflow.BranchingWorkflow {
             activitybind23.Name = "BranchingWorkflow";
             activitybind23.Path = "stage20Guid";
             this.updateProjectStageStatus20.StatusInformation = null;
-            this.updateProjectStageStatus20.UpdateProjectStageStatusField = Microsoft.Office.Project.Server.Library.UpdateProjectStageStatusFieldValue.RejectedValue;
+            this.updateProjectStageStatus20.UpdateProjectStageStatusField = Microsoft.Office.Project.Server.Library.UpdateProjectStageStatusFieldValue.Clear;
             activitybind24.Name = "projectSequence1";
             activitybind24.Path = "WorkflowContext";
             this.updateProjectStageStatus20.SetBinding(Microsoft.Office.Project.Server.Workflow.UpdateProjectStageStatus.WorkflowContextProperty, ((System.Workflow.ComponentModel.ActivityBind)(activitybind24)));
@@ -656,7 +656,7 @@ namespace BranchingWorkflow.BranchingWorkflow {
         public static System.Guid GetProjectUidFromProjectName(string projectName) {
             System.Guid projectUid;
             try {
-                System.Net.NetworkCredential credential = new System.Net.NetworkCredential("approver", "<password>", "corp.example");
+                System.Net.NetworkCredential credential = new System.Net.NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["BranchingWorkflow_UserName"], System.Configuration.ConfigurationManager.AppSettings["BranchingWorkflow_Password"], System.Configuration.ConfigurationManager.AppSettings["BranchingWorkflow_Domain"]);
                 projectSvc.Credentials = credential;
                 global::BranchingWorkflow.WebSvcProject1.ProjectDataSet projectList = projectSvc.ReadProjectList();
                 System.Data.DataRow[] rows = projectList.Project.Select("PROJ_NAME = '" + projectName.Replace("'", "''") + "'");
@@ -702,7 +702,7 @@ namespace BranchingWorkflow.BranchingWorkflow {
             try {
                 System.Guid projectUid = (System.Guid)taskProps.ExtendedProperties["ProjectUid"];
                 global::BranchingWorkflow.WebSvcWssInterop.WssInterop wssInterop = new global::BranchingWorkflow.WebSvcWssInterop.WssInterop();
-                System.Net.NetworkCredential credential = new System.Net.NetworkCredential("approver", "<password>", "corp.example");
+                System.Net.NetworkCredential credential = new System.Net.NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["BranchingWorkflow_UserName"], System.Configuration.ConfigurationManager.AppSettings["BranchingWorkflow_Password"], System.Configuration.ConfigurationManager.AppSettings["BranchingWorkflow_Domain"]);
                 wssInterop.Credentials = credential;
                 string defaultSiteCollection = string.Empty;
                 string templateId = string.Empty;
